@@ -1,0 +1,31 @@
+namespace PegasusDistributionSystem.Core.MembershipManagement
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FactionWarzone", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase." +
+        "DefinitionDtos")]
+    [System.SerializableAttribute()]
+    public class FactionWarzone : IxsarixDefinitionBase
+    {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SectorField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Sector
+        {
+            get
+            {
+                return this.SectorField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SectorField, value) != true))
+                {
+                    this.SectorField = value;
+                    this.RaisePropertyChanged("Sector");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PegasusDistributionSystem.Core.Services.InstallationHander
+{
+	public abstract class InstallationHandlerBase
+	{
+		protected InstallationHandlerBase()
+		{
+
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace PegasusDistributionSystem.Core.Services.InstallationHander
+{
+	public class NeocronInstallationHandler : InstallationHandlerBase
+	{
+		public NeocronInstallationHandler()
+		{
+		}
+	}
+}
