@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using System.Xml;
 
 namespace taltaTro.Hurricane.Extensions {
 	/// <summary>
@@ -56,6 +59,35 @@ namespace taltaTro.Hurricane.Extensions {
 			}
 
 			return (T) DeSerialize(data);
+		}
+	
+		/// <summary>
+		///     Serializes the current object as data contract XML (UTF-8); plain classes,
+		///     [Serializable] and [DataContract] classes are all taken
+		/// </summary>
+		public static byte[] SerializeToXml(this object baseObject) {
+			using (var memoryStream = new MemoryStream()) {
+				using (XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) })) {
+					new DataContractSerializer(baseObject.GetType()).WriteObject(writer, baseObject);
+				}
+
+				return memoryStream.ToArray();
+			}
+		}
+
+		/// <summary>
+		///     Deserializes data contract XML as <see cref="T" />
+		/// </summary>
+		public static T DeSerializeFromXml<T>(this byte[] data) {
+			if (data == null || data.Length == 0) {
+				throw new ArgumentException("data is null or emtpy");
+			}
+
+			using (var memoryStream = new MemoryStream(data)) {
+				using (XmlReader reader = XmlReader.Create(memoryStream)) {
+					return (T) new DataContractSerializer(typeof(T)).ReadObject(reader);
+				}
+			}
 		}
 	}
 }

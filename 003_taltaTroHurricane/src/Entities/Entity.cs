@@ -1,0 +1,10 @@
+using System;
+
+namespace taltaTro.Hurricane.Entities {
+	/// <summary>
+	///     Base of all entities
+	/// </summary>
+	[Serializable]
+	public abstract class Entity {
+	}
+}
