@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Threading;
 using log4net;
 using log4net.Config;
-using PegasusDistributionSystem.Core.IxsarixBackend;
+using PegasusDistributionSystem.Core.NeocronBackend;
 using PegasusDistributionSystem.Core.Settings;
 using taltaTro.Hurricane.IoC;
 

@@ -13,7 +13,7 @@ namespace PegasusDistributionSystem.Core.Hashing
   /// </summary>
   public class GameDataVerificationService
   {
-    public void Verify(string path, byte[] hashFileData)
+    public CompareData[] Verify(string path, byte[] hashFileData)
     {
       var hashFileEntries = hashFileData.Decompress()
                                           .DeSerializeFromXml<HashSet<HashData>>();
@@ -23,7 +23,7 @@ namespace PegasusDistributionSystem.Core.Hashing
       var hashCompareResult = hashVerifierService.FindDifferences(path, hashFileEntries);
 
       // Deleted files are dropped, leaving only differences the distribution can supply.
-      var distributionRelatedHashCompareResult = hashCompareResult?.Where(x => x.Type != FileModificationType.Delete).ToList();
+      var distributionRelatedHashCompareResult = hashCompareResult?.Where(x => x.Type != FileModificationType.Deleted).ToList();
 
 
       // Iterates over a copy because items are removed from the list inside the loop.
@@ -31,7 +31,7 @@ namespace PegasusDistributionSystem.Core.Hashing
       {
         // Uninstaller, log, temporary and build output files are ignored as not distribution
         // related.
-        if (item.File.ToLower().StartsWith("uninst") ||
+        if (item.File.ToLower().TrimStart('\\').StartsWith("uninst") ||
             item.File.ToLower().EndsWith(".log") ||
             item.File.ToLower().EndsWith(".tmp") ||
             item.File.ToLower().EndsWith(".new") ||
@@ -43,7 +43,7 @@ namespace PegasusDistributionSystem.Core.Hashing
         )
           distributionRelatedHashCompareResult.Remove(item);
       }
-      distributionRelatedHashCompareResult.ToArray();
+      return distributionRelatedHashCompareResult.ToArray();
     }
   }
 }

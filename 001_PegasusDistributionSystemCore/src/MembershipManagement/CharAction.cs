@@ -8,7 +8,7 @@ namespace PegasusDistributionSystem.Core.MembershipManagement
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CharAction", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDat" +
         "abase.DefinitionDtos")]
-    public class CharAction : IxsarixDefinitionBase
+    public class CharAction : NeocronDefinitionBase
     {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

@@ -5,7 +5,7 @@ namespace PegasusDistributionSystem.Core.MembershipManagement
     [System.Runtime.Serialization.DataContractAttribute(Name="Damage", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase.D" +
         "efinitionDtos")]
     [System.SerializableAttribute()]
-    public class Damage : IxsarixDefinitionBase
+    public class Damage : NeocronDefinitionBase
     {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

@@ -5,7 +5,7 @@ namespace PegasusDistributionSystem.Core.MembershipManagement
     [System.Runtime.Serialization.DataContractAttribute(Name="Drug", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase.D" +
         "efinitionDtos")]
     [System.SerializableAttribute()]
-    public class Drug : IxsarixDefinitionBase
+    public class Drug : NeocronDefinitionBase
     {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

@@ -5,7 +5,7 @@ namespace PegasusDistributionSystem.Core.MembershipManagement
     [System.Runtime.Serialization.DataContractAttribute(Name="Faction", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase.D" +
         "efinitionDtos")]
     [System.SerializableAttribute()]
-    public class Faction : IxsarixDefinitionBase
+    public class Faction : NeocronDefinitionBase
     {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

@@ -5,7 +5,7 @@ namespace PegasusDistributionSystem.Core.MembershipManagement
     [System.Runtime.Serialization.DataContractAttribute(Name="FactionWarzone", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase." +
         "DefinitionDtos")]
     [System.SerializableAttribute()]
-    public class FactionWarzone : IxsarixDefinitionBase
+    public class FactionWarzone : NeocronDefinitionBase
     {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

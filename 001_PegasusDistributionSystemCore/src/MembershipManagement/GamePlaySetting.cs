@@ -5,7 +5,7 @@ namespace PegasusDistributionSystem.Core.MembershipManagement
     [System.Runtime.Serialization.DataContractAttribute(Name="GamePlaySetting", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase" +
         ".DefinitionDtos")]
     [System.SerializableAttribute()]
-    public class GamePlaySetting : IxsarixDefinitionBase
+    public class GamePlaySetting : NeocronDefinitionBase
     {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

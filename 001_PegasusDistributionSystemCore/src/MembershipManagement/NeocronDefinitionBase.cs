@@ -1,3 +1,4 @@
+using PegasusDistributionSystem.Core.PublicInterface;
 using System.Runtime.Serialization;
 
 namespace PegasusDistributionSystem.Core.MembershipManagement

@@ -4,8 +4,8 @@ namespace PegasusDistributionSystem.Core.PublicInterface
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Character", Namespace="http://schemas.datacontract.org/2004/07/Neocron.Pegasus.Data.Dto")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PegasusDistributionSystem.Core.Model.ExtendedCharacter))]
-    public partial class Character : PegasusDistributionSystem.Core.PublicInterface.NeocronDatabaseDtoBase {
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PegasusDistributionSystem.Core.MembershipManagement.ExtendedCharacter))]
+    public partial class Character : PegasusDistributionSystem.Core.MembershipManagement.NeocronDatabaseDtoBase {
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] CharInfoField;

@@ -6,7 +6,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Damage", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase.D" +
         "efinitionDtos")]
-    public class Damage : IxsarixDefinitionBase {
+    public class Damage : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private float DamageOverTimeDuration1Field;

@@ -6,7 +6,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Drug", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase.D" +
         "efinitionDtos")]
-    public class Drug : IxsarixDefinitionBase {
+    public class Drug : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int DrugTypeField;

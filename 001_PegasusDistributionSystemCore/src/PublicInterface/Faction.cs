@@ -6,7 +6,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Faction", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase.D" +
         "efinitionDtos")]
-    public class Faction : IxsarixDefinitionBase {
+    public class Faction : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int AffectedField;

@@ -6,7 +6,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="FactionWarzone", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase." +
         "DefinitionDtos")]
-    public class FactionWarzone : IxsarixDefinitionBase {
+    public class FactionWarzone : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SectorField;

@@ -6,7 +6,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GamePlaySetting", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionDatabase" +
         ".DefinitionDtos")]
-    public class GamePlaySetting : IxsarixDefinitionBase {
+    public class GamePlaySetting : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;

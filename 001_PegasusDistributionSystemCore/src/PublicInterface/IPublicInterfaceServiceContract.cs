@@ -3,6 +3,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System;
+    using PegasusDistributionSystem.Core.MembershipManagement;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

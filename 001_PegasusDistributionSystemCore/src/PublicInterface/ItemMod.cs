@@ -1,6 +1,5 @@
 namespace PegasusDistributionSystem.Core.PublicInterface
 {
-    using NeocronEvents;
     using System;
     
     

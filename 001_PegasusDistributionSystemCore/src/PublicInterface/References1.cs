@@ -1,3 +1,5 @@
+using PegasusDistributionSystem.Core.MembershipManagement;
+
 namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -308,11 +310,11 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
             return base.Channel.GetServerStatisticsAsync(token);
         }
         
-        public PegasusDistributionSystem.Core.PublicInterface.ExtendedCharacterListResult GetCharacters(System.Guid token, string server) {
+        public PegasusDistributionSystem.Core.MembershipManagement.ExtendedCharacterListResult GetCharacters(System.Guid token, string server) {
             return base.Channel.GetCharacters(token, server);
         }
         
-        public System.Threading.Tasks.Task<PegasusDistributionSystem.Core.PublicInterface.ExtendedCharacterListResult> GetCharactersAsync(System.Guid token, string server) {
+        public System.Threading.Tasks.Task<PegasusDistributionSystem.Core.MembershipManagement.ExtendedCharacterListResult> GetCharactersAsync(System.Guid token, string server) {
             return base.Channel.GetCharactersAsync(token, server);
         }
         

@@ -4,7 +4,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActorType", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionD" +
         "atabase.DefinitionDtos")]
-    public class ActorType : IxsarixDefinitionBase {
+    public class ActorType : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int FunctionTypeField;
@@ -124,7 +124,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Ammo", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionD" +
         "atabase.DefinitionDtos")]
-    public class Ammo : IxsarixDefinitionBase {
+    public class Ammo : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int ClipSizeField;
@@ -196,7 +196,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BlueprintPiece", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionD" +
         "atabase.DefinitionDtos")]
-    public class BlueprintPiece : IxsarixDefinitionBase {
+    public class BlueprintPiece : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MaxPieceCountField;
@@ -556,7 +556,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Character", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionD" +
         "atabase.DefinitionDtos")]
-    public class Character1 : IxsarixDefinitionBase {
+    public class Character1 : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int BrightnessField;
@@ -740,7 +740,7 @@ namespace PegasusDistributionSystem.Core.PublicInterface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CharAction", Namespace="http://schemas.datacontract.org/2004/07/Ixsarix.Pegasus.Data.DefinitionD" +
         "atabase.DefinitionDtos")]
-    public class CharAction : IxsarixDefinitionBase {
+    public class CharAction : NeocronDefinitionBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private float CharActionScale1Field;

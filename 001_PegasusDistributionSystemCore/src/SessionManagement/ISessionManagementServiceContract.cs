@@ -2,6 +2,7 @@ namespace PegasusDistributionSystem.Core.SessionManagement {
     using System;
     using System.Xml.Schema;
     using System.ServiceModel;
+    using PegasusDistributionSystem.Core.MembershipManagement;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
