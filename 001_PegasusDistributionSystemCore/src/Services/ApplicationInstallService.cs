@@ -116,6 +116,7 @@ namespace PegasusDistributionSystem.Core.Services
 			}
 
 			container.InstallInformation = installInformation;
+			_currentInstalls.TryAdd(configuration.Key + "_" + targetPath, container);
 
 			ThreadPool.QueueUserWorkItem(_ => DoInstall(container, skipUpdate, useCleanup));
 
