@@ -9,6 +9,7 @@ using PegasusDistributionSystem.Core.Hashing;
 using PegasusDistributionSystem.Core.LauncherInterface;
 using PegasusDistributionSystem.Core.NeocronBackend;
 using PegasusDistributionSystem.Core.Settings;
+using taltaTro.Hurricane.Communication.Wcf;
 using taltaTro.Hurricane.Extensions;
 using taltaTro.Hurricane.IO.Hashing;
 using Xunit;
@@ -18,10 +19,13 @@ namespace Tests
 {
     /// <summary>
     /// The core keeps its profile under the user's local application data: the tests point that
-    /// at a folder of their own, with a settings file in it, before the Bootstrapper starts.
+    /// at a folder of their own, with a settings file in it, before the Bootstrapper starts. The
+    /// stand-ins serve the shipped data, the applications pointing at this run's update server.
     /// </summary>
-    public class CoreFixture
+    public class CoreFixture : IDisposable
     {
+        private readonly List<ServiceManager> _backend;
+
         public CoreFixture()
         {
             DataHome = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
@@ -31,6 +35,22 @@ namespace Tests
             taltaTro.Hurricane.Configuration.ConfigurationManager.SaveSettings(new LauncherSettings { LauncherVersion = "2.0.0.0" }, Profile);
             Bootstrapper.PackageCache.ToString();
             LoadedVersion = SettingsManager.Settings.LauncherVersion;
+
+            var content = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "content");
+            Stubs.UpdateServer.UpdateServer.Prepare(content);
+            UpdateServer = new Stubs.UpdateServer.UpdateServer(content, IOTests.FreePort());
+            UpdateServer.Start();
+            var data = Path.Combine(DataHome, "backend-data.xml");
+            File.WriteAllText(data, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "backend-data.xml")).Replace("http://127.0.0.1:8090/", UpdateServer.BaseUrl));
+            _backend = Stubs.Backend.Program.Start(data);
+        }
+
+        public Stubs.UpdateServer.UpdateServer UpdateServer { get; }
+
+        public void Dispose()
+        {
+            _backend.ForEach(x => x.Dispose());
+            UpdateServer.Dispose();
         }
 
         /// <summary>

@@ -1,12 +1,16 @@
 // Stand-in for the launcher's update server (an IIS 6 web server with directory browsing on).
 // Not the real server: a small HTTP server on 127.0.0.1 that serves one folder, answering a
 // folder's address with an IIS 6 style listing page and a file's address with its bytes.
+// On start it makes the folder's packages and hash lists from their sources (see Prepare).
 using System;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Text;
 using System.Threading;
+using taltaTro.Hurricane.Extensions;
+using taltaTro.Hurricane.IO.Hashing;
 
 namespace Stubs.UpdateServer
 {
@@ -113,6 +117,30 @@ namespace Stubs.UpdateServer
             return page.ToString();
         }
 
+        /// <summary>
+        /// Makes what the folder serves from its sources: each folder inside a "packages" folder is
+        /// zipped into "&lt;its name&gt;.package" beside it, and each "files" folder gets its
+        /// HASHDATA.DAT, the compressed XML hash list of its files, made by the project's hashing.
+        /// </summary>
+        public static void Prepare(string folder)
+        {
+            foreach (var packages in Directory.GetDirectories(folder, "packages", SearchOption.AllDirectories))
+            {
+                foreach (var source in Directory.GetDirectories(packages))
+                {
+                    File.Delete(source + ".package");
+                    ZipFile.CreateFromDirectory(source, source + ".package");
+                }
+            }
+
+            foreach (var files in Directory.GetDirectories(folder, "files", SearchOption.AllDirectories))
+            {
+                var hashList = Path.Combine(files, "HASHDATA.DAT");
+                File.Delete(hashList);
+                new HashVerifierService().CreateHashData(files, null).SerializeToXml().Compress().ToFile(hashList);
+            }
+        }
+
         public void Dispose()
         {
             _listener.Close();
@@ -125,6 +153,8 @@ namespace Stubs.UpdateServer
                 Console.WriteLine("usage: UpdateServer.exe <folder> [port, 8090]");
                 return;
             }
+
+            Prepare(args[0]);
 
             using (var server = new UpdateServer(args[0], args.Length > 1 ? int.Parse(args[1]) : 8090))
             {
