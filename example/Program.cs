@@ -1,9 +1,12 @@
 // Example of the core library, used as the launcher uses it: start-up, login, the backend's
-// applications, endpoints, players and balance, then logout.
+// applications, endpoints, players and balance, an install with its progress, then logout.
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Threading;
 using PegasusDistributionSystem.Core;
 using PegasusDistributionSystem.Core.NeocronBackend;
+using PegasusDistributionSystem.Core.Services;
 using taltaTro.Hurricane.IoC;
 
 namespace Example
@@ -14,7 +17,7 @@ namespace Example
         {
             if (args.Length < 2)
             {
-                Console.WriteLine("usage: Example.exe <user> <password>");
+                Console.WriteLine("usage: Example.exe <user> <password> [<application key> <install folder>]");
                 return 1;
             }
 
@@ -43,8 +46,34 @@ namespace Example
                 Console.WriteLine($"  server {application.Server}: {(statistic == null ? "unknown" : statistic.Players + " players")}");
             }
 
+            if (args.Length > 3)
+                Install(args[2], args[3]);
+
             backend.Logout();
             return 0;
+        }
+
+        private static void Install(string key, string folder)
+        {
+            var installService = IoC.Get<IApplicationInstallService>();
+            var application = installService.GetApplicationConfigurations()?.FirstOrDefault(x => x.Key == key);
+            if (application == null)
+            {
+                Console.WriteLine($"No application '{key}'.");
+                return;
+            }
+
+            var container = installService.Install(application, Path.GetFullPath(folder));
+            var shown = "";
+            container.RegisterUpdateAction(c =>
+            {
+                var line = $"{c.ProgressPercentage,3:0}% {c.ProgressMessage}";
+                if (line != shown)
+                    Console.WriteLine(shown = line);
+            });
+            container.Wait();
+
+            Console.WriteLine(container.IsAborted ? "Install aborted." : $"Installed {application.Name} in {container.TargetPath}.");
         }
     }
 }
