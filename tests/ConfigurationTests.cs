@@ -90,7 +90,13 @@ namespace Tests
                 Directory.Delete(Path.GetDirectoryName(config), true);
             }
         }
+    }
 
+    /// <summary>
+    /// The tests are a program, so that a domain of their own can have it as its entry assembly.
+    /// </summary>
+    public static class Program
+    {
         public static void Main()
         {
         }
