@@ -33,7 +33,8 @@ namespace Tests
             Profile = Path.Combine(Path.Combine(DataHome, "Ixsarix Support Team\\Ixsarix Launcher"), "Profiles", "Default");
             Directory.CreateDirectory(Profile);
             taltaTro.Hurricane.Configuration.ConfigurationManager.SaveSettings(new LauncherSettings { LauncherVersion = "2.0.0.0" }, Profile);
-            Bootstrapper.PackageCache.ToString();
+            // The Bootstrapper starts first: SettingsManager reads the path that it sets.
+            Assert.Equal(Profile, Bootstrapper.SettingsPath);
             LoadedVersion = SettingsManager.Settings.LauncherVersion;
 
             var content = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "content");
