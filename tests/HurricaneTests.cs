@@ -73,8 +73,10 @@ namespace Tests
         {
             var data = Encoding.UTF8.GetBytes(string.Concat(Enumerable.Repeat("hurricane ", 50)));
 
-            Assert.Equal(data, data.Compress().Decompress());
-            Assert.True(data.Compress().Length < data.Length);
+            var compressed = data.Compress();
+            Assert.Equal(data, compressed.Decompress());
+            Assert.True(compressed.Length < data.Length);
+            Assert.Equal(data.Length, BitConverter.ToInt32(compressed, compressed.Length - 4));
             Assert.Null(new byte[0].Compress());
             Assert.Equal("BA7816BF8F01CFEA414140DE5DAE2223B00361A396177A9CB410FF61F20015AD", Encoding.ASCII.GetBytes("abc").GetChecksum());
             Assert.Equal(new byte[] { 2, 3 }, new byte[] { 1, 2, 3, 4 }.ExtractBytes(1, 2));
@@ -131,11 +133,17 @@ namespace Tests
             note.Text = "second";
             Assert.True(note.HasChanged);
             Assert.Equal(1, note.Commit());
-            Assert.Equal(1, note.Commit());
+            note.Text = "third";
+            Assert.Equal(2, note.Commit());
+            Assert.Equal(2, note.Commit());
 
-            Assert.Equal("first", note.MoveToPrevious<Note>().Text);
-            Assert.Equal("second", note.GetLatestRevision<Note>().Text);
-            Assert.Equal("second", note.MoveToPrevious<Note>().MoveToNext<Note>().Text);
+            Assert.Equal("second", note.MoveToPrevious<Note>().Text);
+            Assert.Equal("third", note.GetLatestRevision<Note>().Text);
+            var second = note.GetRevision<Note>(1);
+            Assert.Equal(1, second.GetRevisionNumber());
+            Assert.False(second.HasChanged);
+            Assert.Equal("third", second.MoveToNext<Note>().Text);
+            Assert.Equal("first", second.MoveToPrevious<Note>().Text);
             Assert.Null(note.GetRevision<Note>(5));
 
             var loaded = new Note();

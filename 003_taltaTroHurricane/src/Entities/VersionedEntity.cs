@@ -132,6 +132,8 @@ namespace taltaTro.Hurricane.Entities {
 			if (rev != null) {
 				var obj = rev.Data.DeSerialize<T>();
 				obj.SetRevisions(_revisions);
+				obj._revision = revision;
+				obj._lastHash = obj.HashInstance();
 
 				return obj;
 			}
@@ -192,7 +194,7 @@ namespace taltaTro.Hurricane.Entities {
 			long newRev = previousRevision + 1;
 
 			_revision = newRev;
-			_firstTimeCheckNeeded = true;
+			_firstTimeCheckNeeded = false;
 
 			_revisions.Add(new EntityRevision {
 				Data = this.Serialize(),

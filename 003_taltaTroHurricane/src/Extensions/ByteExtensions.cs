@@ -27,7 +27,7 @@ namespace taltaTro.Hurricane.Extensions {
 					memoryStream.Position = 0;
 
 					//create a compressed container
-					var compressed = new byte[memoryStream.Length - 1];
+					var compressed = new byte[memoryStream.Length];
 					memoryStream.Read(compressed, 0, compressed.Length);
 
 					return compressed;
