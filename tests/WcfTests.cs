@@ -5,6 +5,9 @@ using taltaTro.Hurricane.Communication;
 using taltaTro.Hurricane.Communication.Wcf;
 using Xunit;
 
+// Mono's WCF reads client configuration unsafely when two clients are made at once: collections run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     [ServiceContract(ConfigurationName = "Tests.IEchoContract")]
