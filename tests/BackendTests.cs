@@ -91,6 +91,13 @@ namespace Tests
             Assert.Null(BackendData.User(session.Token));
             Assert.False(_backend.IsLoggedIn());
             Assert.Equal("out", _events.Last());
+
+            session = _backend.Login("runner", "neon");
+            SettingsManager.Settings.ApiKey = null;
+            _backend.Logout();
+            Assert.Null(BackendData.User(session.Token));
+            Assert.Equal("out", _events.Last());
+            new NeocronBackend().Logout();
         }
 
         [Fact]

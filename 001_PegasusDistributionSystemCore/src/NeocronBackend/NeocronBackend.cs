@@ -74,9 +74,12 @@ namespace PegasusDistributionSystem.Core.NeocronBackend
       // the key is removed.
       DoStuff(s =>
       {
-        // Guid.Parse throws if the stored key is null or malformed, so the logout call and the
-        // OnLoggedOut event are then skipped.
-        SessionChannelManager.Instance.RemoveAuthenticationKeys(s.Token, Guid.Parse(SettingsManager.Settings.ApiKey));
+        if (s == null) return;
+        // A null or malformed stored key is skipped, so the logout call and the OnLoggedOut
+        // event still happen.
+        Guid key;
+        if (Guid.TryParse(SettingsManager.Settings.ApiKey, out key))
+          SessionChannelManager.Instance.RemoveAuthenticationKeys(s.Token, key);
         SessionChannelManager.Instance.Logout(s.Token);
         OnLoggedOut?.Invoke(this, new LoginHasChangedEventArgs { SessionDetails = _session });
       });
