@@ -112,6 +112,7 @@ namespace PegasusDistributionSystem.Starter
                         "Error", MessageBoxButton.OK,
                         MessageBoxImage.Hand);
                     Current.Shutdown(3);
+                    return;
                 }
 
                 var pa = new PackageApplicator();
@@ -127,6 +128,7 @@ namespace PegasusDistributionSystem.Starter
                     "Error", MessageBoxButton.OK, 
                     MessageBoxImage.Hand);
                 Current.Shutdown(2);
+                return;
             }
 
             StartLauncher();
