@@ -156,7 +156,7 @@ namespace Tests
         {
             var before = Thread.CurrentThread.CurrentCulture;
             Assert.Equal("1,5", CultureContext.Execute(() => 1.5.ToString(), new CultureInfo("de-DE")));
-            Assert.Equal(0, CultureContext.Execute<int>(() => throw new Exception(), new CultureInfo("de-DE")));
+            Assert.Throws<InvalidOperationException>(() => CultureContext.Execute<int>(() => throw new InvalidOperationException(), new CultureInfo("de-DE")));
             Assert.Equal(before, Thread.CurrentThread.CurrentCulture);
         }
 

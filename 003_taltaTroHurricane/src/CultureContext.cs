@@ -25,13 +25,10 @@ namespace taltaTro.Hurricane {
 
 				return result;
 			} catch {
-				//ignore
+				Thread.CurrentThread.CurrentCulture = currentCulture;
+				Thread.CurrentThread.CurrentUICulture = currentUICulture;
+				throw;
 			}
-
-			Thread.CurrentThread.CurrentCulture = currentCulture;
-			Thread.CurrentThread.CurrentUICulture = currentUICulture;
-
-			return default(T);
 		}
 	}
 }
