@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace taltaTro.Hurricane.Extensions {
@@ -6,6 +7,8 @@ namespace taltaTro.Hurricane.Extensions {
 	/// Provides some extension functions to working with objects
 	/// </summary>
 	public static class ObjectExtensions {
+		private static readonly List<GCHandle> PinnedHandles = new List<GCHandle>();
+
 		/// <summary>
 		/// Tries the deep copy.
 		/// </summary>
@@ -56,7 +59,9 @@ namespace taltaTro.Hurricane.Extensions {
 			try {
 				var pinned = GCHandle.Alloc(instance, GCHandleType.Pinned);
 				IntPtr ptr = pinned.AddrOfPinnedObject();
-				pinned.Free();
+				lock (PinnedHandles) {
+					PinnedHandles.Add(pinned);
+				}
 				return ptr;
 			} catch (Exception) {
 				return IntPtr.Zero;
