@@ -60,6 +60,7 @@ namespace Tests
         [Fact]
         public void Web_application_is_detected_by_the_config_file_name_and_gets_the_web_provider()
         {
+            Assert.False(AppSettingsFactory.IsWebApplication());
             InDesktopDomain(() => Assert.False(AppSettingsFactory.IsWebApplication()));
             InDesktopDomain(() =>
             {

@@ -35,7 +35,18 @@ namespace taltaTro.Hurricane.Configuration
                     var intfs = type.GetInterfaces();
                     foreach (var intf in intfs)
                         if (intf == typeof(IAppSettingsProvider))
-                            if (((IAppSettingsProvider)Activator.CreateInstance(type)).ProviderType == ProviderType.WebApp)
+                        {
+                            bool isWeb;
+                            try
+                            {
+                                isWeb = ((IAppSettingsProvider)Activator.CreateInstance(type)).ProviderType == ProviderType.WebApp;
+                            }
+                            catch (Exception)
+                            {
+                                // Types that cannot be created here are skipped.
+                                return;
+                            }
+                            if (isWeb)
                             {
                                 webType = type;
                                 // Returning here only ends this type's iteration, not the scan;
@@ -43,6 +54,7 @@ namespace taltaTro.Hurricane.Configuration
                                 // last.
                                 return;
                             }
+                        }
                 });
             }
 
