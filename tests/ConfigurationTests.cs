@@ -54,6 +54,9 @@ namespace Tests
                 Assert.Equal(2525, AppSettingsFactory.Get("MailSettings.Port", typeof(int)));
                 Assert.Equal(2525, AppSettingsFactory.GetSettings<MailSettings>().Port);
                 Assert.Throws<InvalidOperationException>(() => AppSettingsFactory.Get<string>("MailSettings.Missing"));
+
+                AppSettingsFactory.SaveSettings(new MailSettings { Host = null, Port = 26 });
+                Assert.Equal(26, AppSettingsFactory.GetSettings<MailSettings>().Port);
             });
         }
 

@@ -55,11 +55,11 @@ namespace taltaTro.Hurricane.Configuration
 
             var config = GetConfig(path);
 
-            // Every public property is written through ToString(), so a null property value throws
-            // here and the save stops before anything is written.
+            // Every public property is written through ToString(); a null property value is
+            // written as an empty string.
             foreach (var property in settings.GetType().GetProperties())
             {
-                var value = property.GetValue(settings);
+                var value = property.GetValue(settings) ?? string.Empty;
                 var propertyName = $"{settings.GetType().Name}.{property.Name}";
 
                 var configElement = config.AppSettings.Settings[propertyName];
