@@ -15,8 +15,7 @@ namespace taltaTro.Hurricane.Extensions {
 		public static SecureString ToSecureString(this string data) {
 			var passCode = new SecureString();
 
-			string text = data;
-			foreach (char c in text) {
+			foreach (char c in data) {
 				passCode.AppendChar(c);
 			}
 
