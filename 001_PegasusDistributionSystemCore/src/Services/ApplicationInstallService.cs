@@ -280,9 +280,9 @@ namespace PegasusDistributionSystem.Core.Services
 
 				_log.Info("Scanning installation in folder " + container.InstallInformation.InstallPath + " ...");
 
-				var compressedData = data.Decompress();
+				var decompressedData = data.Decompress();
 
-				var hashData = compressedData.DeSerializeFromXml<HashSet<HashData>>();
+				var hashData = decompressedData.DeSerializeFromXml<HashSet<HashData>>();
 
 				if (!Directory.Exists(container.InstallInformation.InstallPath))
 				{

@@ -95,9 +95,9 @@ namespace PegasusDistributionSystem.Core.Settings
                 return new List<ApplicationInstallationInformation>();
             }
 
-            var lst = File.ReadAllBytes(filePath);
+            var data = File.ReadAllBytes(filePath);
 
-            if (lst == null || lst.Length == 0)
+            if (data == null || data.Length == 0)
             {
                 _log.Info("Record file found but doesn't contain any data...");
                 return new List<ApplicationInstallationInformation>();
@@ -105,7 +105,7 @@ namespace PegasusDistributionSystem.Core.Settings
 
             try
             {
-                var values = lst.DeSerializeFromXml<List<ApplicationInstallationInformation>>();
+                var values = data.DeSerializeFromXml<List<ApplicationInstallationInformation>>();
                 _log.Debug($"{values.Count} installation(s) found.");
                 return values;
             }
