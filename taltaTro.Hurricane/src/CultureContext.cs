@@ -18,16 +18,10 @@ namespace taltaTro.Hurricane {
 			}
 
 			try {
-				T result = action.Invoke();
-
+				return action.Invoke();
+			} finally {
 				Thread.CurrentThread.CurrentCulture = currentCulture;
 				Thread.CurrentThread.CurrentUICulture = currentUICulture;
-
-				return result;
-			} catch {
-				Thread.CurrentThread.CurrentCulture = currentCulture;
-				Thread.CurrentThread.CurrentUICulture = currentUICulture;
-				throw;
 			}
 		}
 	}
