@@ -144,6 +144,8 @@ namespace Tests
             Assert.False(second.HasChanged);
             Assert.Equal("third", second.MoveToNext<Note>().Text);
             Assert.Equal("first", second.MoveToPrevious<Note>().Text);
+            second.Dispose();
+            Assert.Equal("third", note.GetLatestRevision<Note>().Text);
             Assert.Null(note.GetRevision<Note>(5));
 
             var loaded = new Note();

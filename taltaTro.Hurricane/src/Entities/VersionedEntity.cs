@@ -131,7 +131,7 @@ namespace taltaTro.Hurricane.Entities {
 
 			if (rev != null) {
 				var obj = rev.Data.DeSerialize<T>();
-				obj.SetRevisions(_revisions);
+				obj.SetRevisions(_revisions.Select(r => new EntityRevision { Data = r.Data, Revision = r.Revision }).ToList());
 				obj._revision = revision;
 				obj._lastHash = obj.HashInstance();
 
