@@ -126,6 +126,48 @@ namespace Tests
         }
 
         [Fact]
+        public void An_install_whose_packages_can_not_be_downloaded_is_aborted_and_not_recorded_as_completed()
+        {
+            var container = new ApplicationInstallService.InstallQueueInformationContainer();
+            var download = Path.Combine(_folder, "missing.package");
+            Directory.CreateDirectory(_folder);
+            Assert.ThrowsAny<Exception>(() => _service.DownloadFile(new Uri(_fixture.UpdateServer.BaseUrl + "neocron/packages/missing.package"), download, container));
+
+            container = _service.Install(new ApplicationConfiguration { Key = "missing", UpdateUri = _fixture.UpdateServer.BaseUrl + "missing" }, _folder);
+            container.Wait();
+
+            Assert.True(container.IsAborted);
+            Assert.False(Record().CompletedInstall);
+            _service.Remove(Record());
+        }
+
+        [Fact]
+        public void An_update_that_can_not_scan_the_folder_or_download_a_file_is_aborted()
+        {
+            var record = InstallNeocron();
+            var container = _service.CreateUpdateContainer(record);
+            using (new FileStream(Path.Combine(_folder, "readme.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                _service.Update(container, true);
+            }
+            Assert.True(container.IsAborted);
+
+            var served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "content", "unserved", "files");
+            Directory.CreateDirectory(served);
+            new HashSet<HashData> { new HashData { File = "\\gone.def", Hash = "1" } }.SerializeToXml().Compress().ToFile(Path.Combine(served, "HASHDATA.DAT"));
+            container = _service.CreateUpdateContainer(new ApplicationInstallationInformation
+            {
+                InstallPath = _folder,
+                Configuration = new ApplicationConfiguration { Key = "unserved", UpdateUri = _fixture.UpdateServer.BaseUrl + "unserved" }
+            });
+            _service.Update(container, true);
+
+            Assert.True(container.IsAborted);
+            Assert.False(container.IsReady);
+            _service.Remove(record);
+        }
+
+        [Fact]
         public void Files_of_the_hash_list_that_leave_the_install_folder_are_skipped()
         {
             var served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "content", "escape", "files");

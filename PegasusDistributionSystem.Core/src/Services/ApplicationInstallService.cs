@@ -153,6 +153,9 @@ namespace PegasusDistributionSystem.Core.Services
 			catch (Exception e)
 			{
 				_log.Error("Install of '" + container.Configuration.Key + "' in " + container.TargetPath + " has failed.", e);
+				_currentInstalls.TryRemove(container.Configuration.Key + "_" + container.TargetPath, out _);
+				container.IsAborted = true;
+				return;
 			}
 
 
@@ -313,6 +316,7 @@ namespace PegasusDistributionSystem.Core.Services
 				if (localHashData == null)
 				{
 					_log.Warn("Scanning installation in folder " + container.InstallInformation.InstallPath + " - Failed ...");
+					container.IsAborted = true;
 
 					return;
 				}
@@ -364,6 +368,7 @@ namespace PegasusDistributionSystem.Core.Services
 
 
 				currentOffset = container.ProgressPercentage;
+				var failedDownloads = 0;
 
 
 				for (var index = 0; index < changes.Count; index++)
@@ -424,8 +429,14 @@ namespace PegasusDistributionSystem.Core.Services
 						catch (Exception e)
 						{
 							_log.Error("Error while downloading " + localPath + " for '" + container.InstallInformation.Configuration.Key + "' ...", e);
+							failedDownloads++;
 						}
 					}
+				}
+
+				if (failedDownloads > 0)
+				{
+					throw new WebException(failedDownloads + " file(s) could not be downloaded.");
 				}
 
 				_log.Info("Update successfully applied for '" + container.InstallInformation.Configuration.Key + "' in path '" + container.InstallInformation.InstallPath + "'...");
@@ -660,7 +671,10 @@ namespace PegasusDistributionSystem.Core.Services
 					container.ProcessedFile = destination;
 				});
 
+				Exception error = null;
+
 				client.DownloadProgressChanged += handler;
+				client.DownloadFileCompleted += (_, e) => error = e.Error;
 				client.DownloadFileCompleted += HandleDownloadComplete;
 				container.LockObject = new object();
 
@@ -671,6 +685,11 @@ namespace PegasusDistributionSystem.Core.Services
 				}
 
 				client.DownloadProgressChanged -= handler;
+
+				if (error != null)
+				{
+					throw error;
+				}
 			}
 		}
 
